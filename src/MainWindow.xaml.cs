@@ -31,9 +31,16 @@ public partial class MainWindow : Window
         if (success == true)
         {
             // The dialog returns an absolute path, which Uri accepts as a file URI. The default
-            // BitmapImage can keep the file open after decoding and raise an error if it can't be
-            // read.
-            servicePhoto.Source = new BitmapImage(new Uri(fileDialog.FileName));
+            // BitmapImage can keep the file open after decoding. A file it can't read or decode
+            // is reported, and the previous image stays shown.
+            try
+            {
+                servicePhoto.Source = new BitmapImage(new Uri(fileDialog.FileName));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("A kép nem nyitható meg: " + ex.Message);
+            }
         }
     }
 
